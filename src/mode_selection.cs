@@ -17,11 +17,11 @@ public class mode_selection : MonoBehaviour {
 	
 	}
 	public void Bike(){
-		Application.LoadLevel ("RunLevelSelection");
+		Application.LoadLevel ("Level_selection");
 	}
 
 	public void Run(){
-		Application.LoadLevel ("Level_selection");
+		Application.LoadLevel ("RunLevelSelection");
 	}
 
 	public void Fly(){
